@@ -11,8 +11,8 @@ using System.Web.UI.WebControls;
 
 public class OwnerViewHotelDetails : Page, IRequiresSessionState {
 
-    protected ASP.usercontrol_hotelbanner_owner_ascx HotelBanner_owner1;
-    protected ASP.usercontrol_ownercontrolpanel_ascx OwnerControlPanel1;
+    protected global::usercontrol_hotelbanner_owner_ascx HotelBanner_owner1;
+    protected global::usercontrol_ownercontrolpanel_ascx OwnerControlPanel1;
     protected TextBox txtHName;
     protected TextBox txt_location;
     protected TextBox txtAddress;
@@ -46,7 +46,7 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
     protected DataList DL_album;
     protected UpdatePanel UpdatePanel4;
     protected Label lblupload;
-    protected ASP.usercontrol_hotelfooter_ascx HotelFooter1;
+    protected global::usercontrol_hotelfooter_ascx HotelFooter1;
     protected HtmlForm form1;
     protected LinkButton Linkbutton1;
 

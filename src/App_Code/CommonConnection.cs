@@ -1,0 +1,9 @@
+using System;
+using System.Configuration;
+
+public class CommonConnection {
+
+    public static string Connection() {
+        return ConfigurationManager.ConnectionStrings["HotelConnection"].ConnectionString;
+    }
+}

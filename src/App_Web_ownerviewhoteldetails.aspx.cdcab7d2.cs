@@ -600,8 +600,8 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
                 adapter.SelectCommand.Parameters.AddWithValue("@ImageID", imageId);
                 DataSet images = new DataSet();
                 adapter.Fill(images);
-                File.Delete(Server.MapPath(".") + "\\" + images.Tables[0].Rows[0]["ImageUrl"].ToString());
-                File.Delete(Server.MapPath(".") + "\\" + images.Tables[0].Rows[0]["ImageUrl2"].ToString());
+                File.Delete(Server.MapPath(".") + "/" + images.Tables[0].Rows[0]["ImageUrl"].ToString());
+                File.Delete(Server.MapPath(".") + "/" + images.Tables[0].Rows[0]["ImageUrl2"].ToString());
                 SqlCommand command = new SqlCommand("delete from Hot_HotelAlbum where ImageID=@ImageID", connection);
                 command.Parameters.AddWithValue("@ImageID", imageId);
                 command.ExecuteNonQuery();

@@ -64,6 +64,7 @@ class Page(HTMLParser):
         self.texts = []
         self.boxes = {}       # check box id -> name
         self.labels = {}      # id -> the text of its label
+        self.postbacks = []   # the __doPostBack targets of the page's links
         self.select = self.textarea = self.label = None
         self.feed(html)
 
@@ -72,6 +73,8 @@ class Page(HTMLParser):
         a['tag'] = tag
         if 'id' in a:
             self.elements[a['id']] = a
+        if a.get('href', '').startswith("javascript:__doPostBack('"):
+            self.postbacks.append(a['href'].split("'")[1])
         name = a.get('name')
         if tag == 'input' and name and 'disabled' not in a:
             kind = a.get('type', 'text')
@@ -134,6 +137,10 @@ class Page(HTMLParser):
         """The labels of the ticked check boxes whose names begin with prefix."""
         ticked = {n for n, v in self.fields}
         return [self.labels[i] for i, n in self.boxes.items() if n in ticked and n.startswith(prefix)]
+
+    def postback(self, suffix, index=0):
+        """The index-th __doPostBack target that ends with suffix."""
+        return [t for t in self.postbacks if t.endswith(suffix)][index]
 
     def box(self, label):
         """The name of the check box with that label."""

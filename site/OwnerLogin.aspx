@@ -9,7 +9,7 @@
             return;
         }
         Session["UserName"] = txtUserName.Text.Trim();
-        ClientScript.RegisterStartupScript(GetType(), "signedin", "window.parent.location.reload();", true);
+        ClientScript.RegisterStartupScript(GetType(), "signedin", "window.parent.location.href = window.parent.location.href;", true);
     }
 </script>
 <!DOCTYPE html>

@@ -54,7 +54,7 @@ def test_sign_in(browser, db):
     assert MODAL in page.html
     assert page.value('txtHName') == ''
     answer = browser.sign_in('owner1')
-    assert 'window.parent.location.reload();' in answer.html
+    assert 'window.parent.location.href = window.parent.location.href;' in answer.html
     page = browser.open('OwnerViewHotelDetails.aspx?HotelId=HT1001')
     assert MODAL not in page.html
     assert page.value('txtHName') == 'Backwater Residency'
@@ -63,5 +63,5 @@ def test_sign_in(browser, db):
 def test_sign_in_refuses_an_empty_name(browser, db):
     answer = browser.sign_in('  ')
     assert answer.shows('Please Enter Your User Name')
-    assert 'reload' not in answer.html
+    assert 'window.parent.location' not in answer.html
     assert MODAL in browser.open('OwnerViewHotelDetails.aspx?HotelId=HT1001').html

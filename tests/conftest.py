@@ -36,6 +36,8 @@ def site():
     database = os.path.join(folder, 'hotel.db')
     os.makedirs(os.path.join(ROOT, 'run'), exist_ok=True)
     log = open(os.path.join(folder, 'servers.log'), 'w')
+    uploads = [os.path.join(SITE, name) for name in ('HotelPicture', 'HotelRulesRegulations')]
+    kept = {path: set(os.listdir(path)) for path in uploads}
     servers = [
         subprocess.Popen(['python3', os.path.join(ROOT, 'stubs', 'sqlserver.py'), database], stdout=log, stderr=log),
         subprocess.Popen(['fastcgi-mono-server4', '/applications=/:' + SITE, '/socket=tcp:127.0.0.1:9000'], stdout=log, stderr=log),
@@ -49,6 +51,9 @@ def site():
         for server in servers:
             server.terminate()
             server.wait(10)
+        for path in uploads:
+            for name in set(os.listdir(path)) - kept[path]:
+                os.remove(os.path.join(path, name))
 
 
 class Page(HTMLParser):

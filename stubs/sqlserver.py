@@ -86,28 +86,18 @@ class Reader:
             chunks.append(self.take(n))
 
     def value(self):
-        """One parameter's TYPE_INFO and value."""
+        """One parameter's TYPE_INFO and value: NVARCHAR, VARCHAR or INTN."""
         kind = self.u8()
-        if kind in (0xE7, 0xA7, 0xEF, 0xAF, 0xA5, 0xAD):  # (n)varchar, (n)char, varbinary, binary
-            maxlen = self.u16()
-            if kind != 0xA5 and kind != 0xAD:
-                self.take(5)
-            raw = self.plp() if maxlen == 0xFFFF else self.short_bytes()
-            if raw is None or kind in (0xA5, 0xAD):
-                return raw
-            return raw.decode('utf-16-le' if kind in (0xE7, 0xEF) else 'cp1252')
-        if kind in (0x26, 0x68, 0x6D):  # INTN, BITN, FLTN
+        if kind == 0x26:
             self.u8()
             raw = self.take(self.u8())
-            if not raw:
-                return None
-            if kind == 0x6D:
-                return struct.unpack('<d' if len(raw) == 8 else '<f', raw)[0]
-            return int.from_bytes(raw, 'little', signed=True)
-        fixed = {0x30: ('<B', 1), 0x34: ('<h', 2), 0x38: ('<i', 4), 0x7F: ('<q', 8), 0x32: ('<B', 1), 0x3E: ('<d', 8)}
-        if kind in fixed:
-            return struct.unpack(fixed[kind][0], self.take(fixed[kind][1]))[0]
-        raise ValueError('parameter type 0x%02X is not supported by the stand-in' % kind)
+            return int.from_bytes(raw, 'little', signed=True) if raw else None
+        if kind not in (0xE7, 0xA7):
+            raise ValueError('parameter type 0x%02X is not supported by the stand-in' % kind)
+        maxlen = self.u16()
+        self.take(5)  # collation
+        raw = self.plp() if maxlen == 0xFFFF else self.short_bytes()
+        return None if raw is None else raw.decode('utf-16-le' if kind == 0xE7 else 'cp1252')
 
     def short_bytes(self):
         n = self.u16()
@@ -115,7 +105,7 @@ class Reader:
 
 
 def read_rpc(data):
-    """(procedure name or id, {parameter name: value}) of an RPC request."""
+    """(procedure name or id, [(parameter name, value)]) of an RPC request."""
     r = Reader(data)
     r.skip_all_headers()
     n = r.u16()
@@ -160,10 +150,9 @@ def login_reply():
 
 
 def column_kind(values):
-    for v in values:
-        if v is not None:
-            return 'int' if isinstance(v, int) else 'float' if isinstance(v, float) else 'str'
-    return 'str'
+    """'int' for a column of integers, else 'str'."""
+    known = [v for v in values if v is not None]
+    return 'int' if known and all(isinstance(v, int) for v in known) else 'str'
 
 
 def result_set(cursor):
@@ -172,7 +161,7 @@ def result_set(cursor):
     out = b'\x81' + struct.pack('<H', len(kinds))
     for column, kind in zip(cursor.description, kinds):
         out += struct.pack('<IH', 0, 0x09)  # user type, flags: nullable, updatable unknown
-        out += {'int': b'\x26\x08', 'float': b'\x6D\x08', 'str': b'\xE7' + struct.pack('<H', 8000) + COLLATION}[kind]
+        out += b'\x26\x08' if kind == 'int' else b'\xE7' + struct.pack('<H', 8000) + COLLATION
         out += b_varchar(column[0] or '')
     for row in rows:
         out += b'\xD1'
@@ -181,8 +170,6 @@ def result_set(cursor):
                 out += b'\xFF\xFF' if kind == 'str' else b'\x00'
             elif kind == 'int':
                 out += b'\x08' + struct.pack('<q', v)
-            elif kind == 'float':
-                out += b'\x08' + struct.pack('<d', v)
             else:
                 raw = str(v).encode('utf-16-le')
                 out += struct.pack('<H', len(raw)) + raw
@@ -271,8 +258,6 @@ class Session(socketserver.BaseRequestHandler):
                     self.send(run(database, procedures[proc.lower()], params, True))
                 else:
                     self.send(error('Could not find stored procedure %r.' % proc))
-            elif kind == 0x06:  # attention
-                self.send(done(0xFD, 0x20))
 
 
 class Server(socketserver.ThreadingTCPServer):

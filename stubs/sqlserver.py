@@ -11,7 +11,6 @@ does not exist.
 """
 import os
 import re
-import socket
 import socketserver
 import sqlite3
 import struct
@@ -192,7 +191,7 @@ def run(database, sql, params, in_procedure=False):
                 tokens, count = result_set(cursor)
             else:
                 tokens, count = b'', max(cursor.rowcount, 0)
-        except (sqlite3.Error, ValueError) as e:
+        except sqlite3.Error as e:
             return error(str(e))
     if in_procedure:
         return tokens + done(0xFF, 0x10, count) + b'\x79' + struct.pack('<i', 0) + done(0xFE, 0)
@@ -202,7 +201,7 @@ def run(database, sql, params, in_procedure=False):
 class Session(socketserver.BaseRequestHandler):
     def receive(self):
         """(packet type, payload) of one whole message, or None at the end."""
-        payload, kind = b'', None
+        payload = b''
         while True:
             header = self.exactly(8)
             if header is None:

@@ -101,8 +101,9 @@ class Page(HTMLParser):
         elif tag == 'label':
             self.label = a.get('for')
         elif tag == 'textarea':
-            self.textarea = [name, ''] if 'disabled' not in a else ['', '']
-            self.fields.append(self.textarea)
+            self.textarea = [name, '']
+            if 'disabled' not in a:
+                self.fields.append(self.textarea)
 
     def handle_endtag(self, tag):
         if tag == 'select':

@@ -79,7 +79,10 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
             return;
         }
         this.Page.MaintainScrollPositionOnPostBack = true;
-        if (Request.QueryString["HotelId"] == null) {
+        AddHotelRoom owner = new AddHotelRoom();
+        owner.HotelID = Request.QueryString["HotelId"];
+        owner.UserName = Session["UserName"].ToString();
+        if (Request.QueryString["HotelId"] == null || !owner.IsOwnerHotel()) {
             Response.Redirect("OwnerHotelDetailsForViewing.aspx");
             return;
         }

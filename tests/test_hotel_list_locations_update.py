@@ -19,6 +19,7 @@ def test_no_hotel_chosen_lists_the_owners_hotels(owner):
     stranger = Browser()
     stranger.sign_in('owner2')
     assert 'HotelId=' not in stranger.open(LIST).html
+    assert stranger.open(HOTEL).url.endswith(LIST)
 
 
 def test_location_lists(owner):

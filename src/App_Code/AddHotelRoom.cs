@@ -21,9 +21,23 @@ public class AddHotelRoom {
     public string Rules;
     public string HotelFeatures;
     public string ContactPersonName;
+    public string UserName;
 
     public DataSet GetOwnerHotelDetails() {
         return Fill("select * from Hot_HotelDetails where HotelID=@HotelID");
+    }
+
+    public bool IsOwnerHotel() {
+        SqlConnection connection = new SqlConnection(CommonConnection.Connection());
+        connection.Open();
+        SqlCommand command = new SqlCommand("select count(*) from Hot_HotelDetails where HotelID=@HotelID and UserName=@UserName", connection);
+        command.Parameters.AddWithValue("@HotelID", HotelID);
+        command.Parameters.AddWithValue("@UserName", UserName);
+        bool owned = Convert.ToInt32(command.ExecuteScalar()) > 0;
+        command.Dispose();
+        connection.Close();
+        connection.Dispose();
+        return owned;
     }
 
     public DataSet GetOwnerHotelFeatures() {

@@ -186,7 +186,7 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
         txt_email.Text = hotel["HotelEmail"].ToString();
         txt_checkintime.Text = hotel["CheckInTime"].ToString();
         txt_checkouttime.Text = hotel["CheckOutTime"].ToString();
-        Drp_Status.SelectedItem.Text = hotel["Star"].ToString();
+        Drp_Status.SelectedIndex = Drp_Status.Items.IndexOf(Drp_Status.Items.FindByText(hotel["Star"].ToString()));
         txthotelfeatures.Text = hotel["HotelFeatures"].ToString();
         txt_count2.Text = (1000 - txthotelfeatures.Text.Length) + " characters left";
         if (hotel["Rules"].ToString() != "") {

@@ -67,9 +67,6 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
         }
     }
 
-    public OwnerViewHotelDetails() {
-    }
-
     protected void Page_Load(object sender, EventArgs e) {
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
         Response.Cache.SetAllowResponseInBrowserHistory(false);
@@ -507,7 +504,7 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
                 string imageName = ViewState["ImageID"].ToString() + extension;
                 string imagePath = Server.MapPath("HotelPicture//" + imageName);
                 using (System.Drawing.Image original = System.Drawing.Image.FromFile(tempPath)) {
-                    Size imageSize = DataClass.NewImageSize(original.Height, original.Width, 100d, 1);
+                    Size imageSize = DataClass.NewImageSize(original.Height, original.Width, 100, 1);
                     using (System.Drawing.Image resized = new Bitmap(original, imageSize.Width, imageSize.Height)) {
                         resized.Save(imagePath, original.RawFormat);
                     }
@@ -515,10 +512,10 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
                 ViewState["ImageUrl"] = "HotelPicture/" + imageName;
                 message = "Picture Uploaded Successfully";
 
-                string thumbName = string.Concat(ViewState["ImageID"], "_thumb", extension);
+                string thumbName = ViewState["ImageID"].ToString() + "_thumb" + extension;
                 string thumbPath = Server.MapPath("HotelPicture//" + thumbName);
                 using (System.Drawing.Image thumbSource = System.Drawing.Image.FromFile(tempPath)) {
-                    Size thumbSize = DataClass.NewImageSize(thumbSource.Height, thumbSource.Width, 100d, 2);
+                    Size thumbSize = DataClass.NewImageSize(thumbSource.Height, thumbSource.Width, 100, 2);
                     using (System.Drawing.Image thumb = new Bitmap(thumbSource, thumbSize.Width, thumbSize.Height)) {
                         thumb.Save(thumbPath, thumbSource.RawFormat);
                         ViewState["ImageUrl2"] = "HotelPicture/" + thumbName;

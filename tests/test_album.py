@@ -1,4 +1,4 @@
-"""Jobs 6, 7 and 8: upload a picture to the hotel's album, edit its caption, delete it."""
+"""Upload a picture to the hotel's album, edit its caption, delete it."""
 import os
 import struct
 import zlib

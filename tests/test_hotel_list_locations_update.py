@@ -1,4 +1,4 @@
-"""Jobs 3, 4 and 5: the owner's hotel list, the location lists, and updating a hotel."""
+"""The owner's hotel list, the location lists, and updating a hotel."""
 import os
 import re
 

@@ -1,4 +1,4 @@
-"""Jobs 1 and 2: a signed-in owner opens a hotel's details; an owner who is not signed in is asked to."""
+"""A signed-in owner opens a hotel's details; an owner who is not signed in is asked to."""
 
 MODAL = "OpenModal('OwnerLogin.aspx?value=1','600px','320px');"
 

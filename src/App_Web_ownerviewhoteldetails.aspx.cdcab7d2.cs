@@ -99,7 +99,11 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
         PopulateDistrict();
         drDistrict.SelectedIndex = drDistrict.Items.IndexOf(drDistrict.Items.FindByText(dname));
         PopulateCity();
-        drCity.SelectedItem.Text = ctname;
+        if (drCity.Items.FindByText(ctname) != null) {
+            drCity.SelectedIndex = drCity.Items.IndexOf(drCity.Items.FindByText(ctname));
+        } else {
+            drCity.SelectedItem.Text = ctname;
+        }
     }
 
     public void PopulateCountry() {

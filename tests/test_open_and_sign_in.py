@@ -22,7 +22,8 @@ def test_open_hotel_details(owner, db):
     assert page.selected('drState') == 'Kerala'
     assert page.texts_of('drDistrict') == ['--Select--', 'Ernakulam', 'Thiruvananthapuram']
     assert page.selected('drDistrict') == 'Ernakulam'
-    assert page.texts_of('drCity') == ['Kochi', 'Kochi', 'Thiruvananthapuram', 'Other']
+    assert page.texts_of('drCity') == ['--Select--', 'Kochi', 'Thiruvananthapuram', 'Other']
+    assert page.selected('drCity') == 'Kochi'
     assert page.texts_of('Drp_Status') == ['--Select--'] + [str(star) for star in range(1, 11)] + ['Not Mention']
     assert page.selected('Drp_Status') == '3'
     assert page.checked('CBL_Fearures') == ['Swimming Pool', 'Restaurant']

@@ -312,11 +312,12 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
     }
 
     protected void btnUpdate_Click(object sender, EventArgs e) {
-        update();
-        showdetails();
+        if (update()) {
+            showdetails();
+        }
     }
 
-    private void update() {
+    private bool update() {
         AddHotelRoom hotelRoom = new AddHotelRoom();
         hotelRoom.HotelID = Session["HotelID"].ToString();
         hotelRoom.HotelName = txtHName.Text;
@@ -349,7 +350,7 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
         if (rulesResult == "0") {
             lblMsg.Visible = true;
             lblMsg.Text = "File Format Except <b>.txt,.doc or.pdf</b> Not Supported";
-            return;
+            return false;
         }
 
         try {
@@ -369,6 +370,7 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
             }
             ViewState.Clear();
         }
+        return true;
     }
 
     public string HotelRules() {

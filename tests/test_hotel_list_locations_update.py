@@ -79,6 +79,6 @@ def test_update_refuses_a_rules_file_of_another_format(owner, db):
                         files={'File_Rules': ('rules.exe', b'MZ')})
     assert 'File Format Except <b>.txt,.doc or.pdf</b> Not Supported' in page.html
     assert not page.shows('Succesfully')
-    assert page.value('txtHName') == 'Backwater Residency'
+    assert page.value('txtHName') == 'Changed'
     assert db("select * from Hot_HotelDetails") == before
     assert set(os.listdir(os.path.join(SITE, 'HotelRulesRegulations'))) == files

@@ -527,13 +527,13 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
                         ViewState["ImageUrl2"] = "HotelPicture/" + thumbName;
                     }
                 }
-
+            } catch (Exception ex) {
+                message = "Sorry, File Upload Error." + ex.Message.ToString();
+            } finally {
                 try {
                     File.Delete(tempPath);
                 } catch {
                 }
-            } catch (Exception ex) {
-                message = "Sorry, File Upload Error." + ex.Message.ToString();
             }
         } else {
             message = "Format not supported.";

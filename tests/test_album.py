@@ -58,7 +58,7 @@ def test_upload_refuses_what_it_cannot_take(owner, db):
     assert album(db) == [] and set(os.listdir(PICTURES)) == files
     page = upload(owner, page, 'layers.psd', b'8BPS not readable')
     assert page.shows('Sorry, File Upload Error.')
-    assert album(db) == [] and not page.shows('Succesfully')
+    assert album(db) == [] and not page.shows('Succesfully') and set(os.listdir(PICTURES)) == files
 
 
 def test_eight_pictures_hide_the_upload_row(owner, db):

@@ -558,7 +558,9 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
                 DL_album.Visible = false;
                 lblupload.Visible = true;
             }
-        } catch (Exception) {
+        } catch (Exception ex) {
+            lblMsg.Visible = true;
+            lblMsg.Text = "Error" + ex.Message.ToString();
         } finally {
             connection.Dispose();
             album.Dispose();
@@ -585,7 +587,9 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
                 command.Dispose();
                 DL_album.EditItemIndex = -1;
                 Album_show();
-            } catch (Exception) {
+            } catch (Exception ex) {
+                lblMsg.Visible = true;
+                lblMsg.Text = "Error" + ex.Message.ToString();
             } finally {
                 connection.Close();
                 connection.Dispose();
@@ -617,7 +621,9 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
                 ViewState.Clear();
                 picture_count();
                 Album_show();
-            } catch (Exception) {
+            } catch (Exception ex) {
+                lblMsg.Visible = true;
+                lblMsg.Text = "Error" + ex.Message.ToString();
             } finally {
                 connection.Close();
                 connection.Dispose();

@@ -95,7 +95,10 @@ def test_delete_picture(owner, db):
     page = upload(owner, page, 'second.png', png(40, 40))
     (first, url, thumb, _), second = album(db)
     assert os.path.exists(os.path.join(SITE, url)) and os.path.exists(os.path.join(SITE, thumb))
+    stale = page
     page = owner.submit(page, target=page.postback('lkdelt', 0))
     assert album(db) == [second]
     assert not os.path.exists(os.path.join(SITE, url)) and not os.path.exists(os.path.join(SITE, thumb))
     assert 'src="%s"' % thumb not in page.html and 'src="%s"' % second[2] in page.html
+    page = owner.submit(stale, target=stale.postback('lkdelt', 0))
+    assert any(text.startswith('Error') for text in page.texts) and album(db) == [second]

@@ -396,20 +396,23 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
     private void UpdateHotelFeatures(string HotelID) {
         SqlConnection connection = new SqlConnection(CommonConnection.Connection());
         connection.Open();
-        SqlCommand command = new SqlCommand("delete from Hotel_Features where HotelID=@HotelID", connection);
-        command.Parameters.AddWithValue("@HotelID", HotelID);
-        command.ExecuteNonQuery();
-        foreach (ListItem item in CBL_Fearures.Items) {
-            if (item.Selected) {
-                command = new SqlCommand("insert into Hotel_Features values(@HotelID,@Feature)", connection);
-                command.Parameters.AddWithValue("@HotelID", HotelID);
-                command.Parameters.AddWithValue("@Feature", item.Text);
-                command.ExecuteNonQuery();
-                command.Dispose();
+        try {
+            SqlCommand command = new SqlCommand("delete from Hotel_Features where HotelID=@HotelID", connection);
+            command.Parameters.AddWithValue("@HotelID", HotelID);
+            command.ExecuteNonQuery();
+            foreach (ListItem item in CBL_Fearures.Items) {
+                if (item.Selected) {
+                    command = new SqlCommand("insert into Hotel_Features values(@HotelID,@Feature)", connection);
+                    command.Parameters.AddWithValue("@HotelID", HotelID);
+                    command.Parameters.AddWithValue("@Feature", item.Text);
+                    command.ExecuteNonQuery();
+                    command.Dispose();
+                }
             }
+        } finally {
+            connection.Close();
+            connection.Dispose();
         }
-        connection.Close();
-        connection.Dispose();
     }
 
     protected void btn_back_Click(object sender, EventArgs e) {
@@ -473,15 +476,18 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
         connection.Open();
         SqlCommand command = new SqlCommand("select count(*) from Hot_HotelAlbum where HotelID=@HotelID", connection);
         command.Parameters.AddWithValue("@HotelID", Session["HotelId"].ToString());
-        if (Convert.ToInt32(command.ExecuteScalar().ToString()) >= 8) {
-            Table_upload.Visible = false;
-        } else {
-            Table_upload.Visible = true;
-            txtcaption.Text = "Put Your Caption Here...";
+        try {
+            if (Convert.ToInt32(command.ExecuteScalar().ToString()) >= 8) {
+                Table_upload.Visible = false;
+            } else {
+                Table_upload.Visible = true;
+                txtcaption.Text = "Put Your Caption Here...";
+            }
+        } finally {
+            connection.Close();
+            connection.Dispose();
+            command.Dispose();
         }
-        connection.Close();
-        connection.Dispose();
-        command.Dispose();
     }
 
     private void picture_attach() {

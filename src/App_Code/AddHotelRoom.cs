@@ -33,11 +33,13 @@ public class AddHotelRoom {
         SqlCommand command = new SqlCommand("select count(*) from Hot_HotelDetails where HotelID=@HotelID and UserName=@UserName", connection);
         command.Parameters.AddWithValue("@HotelID", HotelID);
         command.Parameters.AddWithValue("@UserName", UserName);
-        bool owned = Convert.ToInt32(command.ExecuteScalar()) > 0;
-        command.Dispose();
-        connection.Close();
-        connection.Dispose();
-        return owned;
+        try {
+            return Convert.ToInt32(command.ExecuteScalar()) > 0;
+        } finally {
+            command.Dispose();
+            connection.Close();
+            connection.Dispose();
+        }
     }
 
     public DataSet GetOwnerHotelFeatures() {
@@ -65,10 +67,13 @@ public class AddHotelRoom {
         command.Parameters.AddWithValue("@HotelFeatures", HotelFeatures);
         command.Parameters.AddWithValue("@ContactPersonName", ContactPersonName);
         command.Parameters.AddWithValue("@HotelID", HotelID);
-        command.ExecuteNonQuery();
-        command.Dispose();
-        connection.Close();
-        connection.Dispose();
+        try {
+            command.ExecuteNonQuery();
+        } finally {
+            command.Dispose();
+            connection.Close();
+            connection.Dispose();
+        }
     }
 
     private DataSet Fill(string query) {

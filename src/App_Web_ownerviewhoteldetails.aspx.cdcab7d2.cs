@@ -99,8 +99,9 @@ public class OwnerViewHotelDetails : Page, IRequiresSessionState {
         PopulateDistrict();
         drDistrict.SelectedIndex = drDistrict.Items.IndexOf(drDistrict.Items.FindByText(dname));
         PopulateCity();
-        if (drCity.Items.FindByText(ctname) != null) {
-            drCity.SelectedIndex = drCity.Items.IndexOf(drCity.Items.FindByText(ctname));
+        ListItem cityItem = drCity.Items.FindByText(ctname);
+        if (cityItem != null) {
+            drCity.SelectedIndex = drCity.Items.IndexOf(cityItem);
         } else {
             drCity.SelectedItem.Text = ctname;
         }
